@@ -1627,12 +1627,14 @@ public class gamehandle : MonoBehaviour
 
 		// Find returns null when no active object is named "Ads", and the call after it would then
 		// throw.
+		{
 		GameObject go1 = GameObject.Find("Ads");
 		GoogleMobileAdsDemoScript ads = go1.GetComponent<GoogleMobileAdsDemoScript>();
 		ads.HideBannerAds();
 		ads.HideBannerTop();
 		// The interstitial is requested on every replay as well as on level completion.
 		ads.ShowIntersialGoogle();
+		}
 
 
 
