@@ -91,6 +91,10 @@ public static class Host
 		if (path != "")
 		{
 			GameObject top = GameObject.Find(path);
+			if (top == null)
+			{
+				output.WriteLine("nothing active at " + path);
+			}
 			objects = objects.Where(g => top != null && Depth(g.transform, top.transform) >= 0).ToList();
 		}
 		foreach (GameObject g in objects)

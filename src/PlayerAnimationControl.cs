@@ -651,6 +651,33 @@ IEnumerator dstycollider1()
     }
 
     /// <summary>
+    /// Random attack end (allanim) after 0.65 s: back to idle and the hands and right foot that
+    /// allanim enabled turned off.
+    /// </summary>
+    IEnumerator dstycollider()
+    {
+        yield return new WaitForSeconds(0.65f);
+
+        mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
+
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+
+        rightHand.GetComponent<Collider>().enabled = false;
+
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+
+        leftHand.GetComponent<Collider>().enabled = false;
+
+        GameObject leg2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+
+        leg2.GetComponent<Collider>().enabled = false;
+
+        GameObject leg21 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+
+        leg21.GetComponent<Collider>().enabled = false;
+    }
+
+    /// <summary>
     /// Kick end after 0.65 s. This only resets the pose and feet; the hands enabled by ani_1 stay
     /// on until another timer disables them.
     /// </summary>
