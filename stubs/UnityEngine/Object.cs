@@ -276,11 +276,6 @@ namespace UnityEngine
 			}
 		}
 
-		public IEnumerable<Transform> Children()
-		{
-			return children;
-		}
-
 		public Transform FindChild(string name)
 		{
 			return children.FirstOrDefault(child => child.name == name);

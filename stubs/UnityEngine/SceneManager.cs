@@ -229,7 +229,7 @@ namespace UnityEngine.SceneManagement
 			}
 		}
 
-		public static void Report(Exception e)
+		static void Report(Exception e)
 		{
 			string where = (e.StackTrace ?? "").Split('\n')[0].Trim();
 			Console.WriteLine(e.GetType().Name + ": " + e.Message + " " + where);
