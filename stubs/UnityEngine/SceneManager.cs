@@ -154,24 +154,9 @@ namespace UnityEngine.SceneManagement
 		/// <summary>Active objects, each root followed by its active children, depth first.</summary>
 		public static List<GameObject> ActiveObjects()
 		{
-			List<GameObject> found = new List<GameObject>();
-			foreach (GameObject root in roots.ToList())
-			{
-				Collect(root, found);
-			}
-			return found;
-		}
-
-		static void Collect(GameObject g, List<GameObject> found)
-		{
-			if (g.activeSelf)
-			{
-				found.Add(g);
-				foreach (Transform child in g.transform.children)
-				{
-					Collect(child.gameObject, found);
-				}
-			}
+			return roots.Where(root => root.activeSelf).ToList()
+				.SelectMany(root => root.transform.GetComponentsInChildren<Transform>())
+				.Select(t => t.gameObject).ToList();
 		}
 
 		static List<MonoBehaviour> Behaviours()
