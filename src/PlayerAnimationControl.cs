@@ -206,8 +206,8 @@ public GameObject joystick;
 
             comco1_anim1 = 1;
 
-            // A finisher resets only its own counter. The 3 s ANIMATION_show and dstycollider1
-            // timers both hold the lock for the whole combo.
+            // dstycollider1 ends every chain and the plain attacks' pending timers. The 3 s
+            // ANIMATION_show and dstycollider1 timers both hold the lock for the whole combo.
             if ( aniINT_1==3)
             {
                 if (combo_count == 0)
@@ -259,7 +259,7 @@ public GameObject joystick;
 
                 // No chain has been completed: play the plain kick, which starts chain 1 (aniINT_1
                 // = 1). The short 0.05 s delay lets the next input arrive during the kick; the
-                // feet colliders stay on for 0.65 s.
+                // feet and hands colliders stay on for 0.65 s.
                 mainPlayer.GetComponent<Animation>().CrossFade("sam_kick1"); //攻击动画名称
 
 
@@ -271,6 +271,7 @@ public GameObject joystick;
                 Debug.Log("animato_1");
 
                 StartCoroutine("dstycollider1_2");
+                StartCoroutine("dstycollider3");
                 StartCoroutine(animationDelay(0.05f));
             }
 
@@ -522,6 +523,7 @@ public GameObject joystick;
                 aniINT_4 = 4;
 
                 StartCoroutine(animationDelay(0.01f));
+                StartCoroutine("dstycollider4");
 
                 Debug.Log("ani_3_2_como3_3");
             }
@@ -533,6 +535,7 @@ public GameObject joystick;
 
 
                 StartCoroutine(animationDelay(0.01f));
+                StartCoroutine("dstycollider4");
 
                 Debug.Log("ani_3_2" +
                     "");
@@ -604,7 +607,13 @@ IEnumerator animationDelay(float time)
 IEnumerator dstycollider1()
 {
 
-   
+        // The plain attacks' end timers still pending would cut the finisher short, so it stops
+        // them and ends every chain they would have ended.
+        StopCoroutine("dstycollider1_2");
+        StopCoroutine("dstycollider2");
+        StopCoroutine("dstycollider3");
+        StopCoroutine("dstycollider4");
+        aniINT_1 = aniINT_2 = aniINT_3 = aniINT_4 = 0;
 
         yield return new WaitForSeconds(3f);
 
@@ -678,8 +687,8 @@ IEnumerator dstycollider1()
     }
 
     /// <summary>
-    /// Kick end after 0.65 s. This only resets the pose and feet; the hands enabled by ani_1 stay
-    /// on until another timer disables them.
+    /// Kick end after 0.65 s: chain 1 ends, and the pose and feet are reset; dstycollider3 turns
+    /// off the hands enabled by ani_1.
     /// </summary>
     IEnumerator dstycollider1_2()
     {
@@ -687,6 +696,8 @@ IEnumerator dstycollider1()
 
 
         yield return new WaitForSeconds(0.65f);
+
+        aniINT_1 = 0;
 
 
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
@@ -719,7 +730,8 @@ IEnumerator dstycollider1()
     }
 
     /// <summary>
-    /// Punch end: also releases the lock, so it can unlock input even when a later attack set it.
+    /// Punch end: ends the chains the punch started and also releases the lock, so it can unlock
+    /// input even when a later attack set it.
     /// </summary>
     IEnumerator dstycollider2()
     {
@@ -727,6 +739,10 @@ IEnumerator dstycollider1()
 
 
         yield return new WaitForSeconds(0.65f);
+
+        aniINT_2 = 0;
+        aniINT_3 = 0;
+        aniINT_4 = 0;
 
        
 

@@ -215,7 +215,7 @@ public class JobTests : SceneTest
 	}
 
 	[Fact]
-	public void KickStrikesThenReturnsToIdleWithFeetOff()
+	public void KickStrikesThenReturnsToIdleWithItsLimbsOff()
 	{
 		Open("main");
 		Do("click ani_1");
@@ -225,7 +225,10 @@ public class JobTests : SceneTest
 
 		Wait(1f);
 		Assert.Equal("sam_idle", Clip("mainPlayer"));
-		Assert.False(LimbOn(RightFoot) || LimbOn(RightToe) || LimbOn(LeftFoot));
+		Assert.False(LimbOn(RightFoot) || LimbOn(RightToe) || LimbOn(LeftFoot) || LimbOn(LeftHand) || LimbOn(RightHand));
+
+		Do("click ani_2");
+		Assert.Equal("sam_punch2", Clip("mainPlayer"));
 	}
 
 	[Fact]

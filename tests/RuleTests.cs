@@ -82,9 +82,27 @@ public class RuleTests : SceneTest
 		}
 		Assert.Equal(combo, Clip("mainPlayer"));
 		Assert.Equal(1.5f, Get<Animation>("mainPlayer")[combo].speed);
-		Wait(3f);
+		Wait(1f);
+		Assert.Equal(combo, Clip("mainPlayer"));
+		Assert.Equal(1, PlayerAnimationControl.comco1_anim1);
+		Wait(2f);
 		Assert.Equal("sam_idle", Clip("mainPlayer"));
 		Assert.False(LimbOn(LeftHand) || LimbOn(RightHand) || LimbOn(RightFoot) || LimbOn(RightToe) || LimbOn(LeftFoot));
+	}
+
+	[Fact]
+	public void ChainStepsEndWithThePunchThatOpenedThem()
+	{
+		Open("main");
+		foreach (string input in new[] { "ani_2", "ani_3", "ani_4" })
+		{
+			Do("click " + input);
+			Wait(0.1f);
+		}
+		Wait(1.5f);
+		Assert.False(LimbOn(LeftHand) || LimbOn(RightHand) || LimbOn(RightFoot) || LimbOn(RightToe) || LimbOn(LeftFoot));
+		Do("click ani_4");
+		Assert.Equal("combo3_ani3", Clip("mainPlayer"));
 	}
 
 	[Fact]
