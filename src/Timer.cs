@@ -414,6 +414,19 @@ public class Timer : MonoBehaviour{
 					continueTXT.enabled = true;
 					homeTEXT.enabled = false;
 				}
+				else{ //a level with no result of its own: the mission is not done in time.
+					timer = 0.1f;
+					Time.timeScale = 0;
+					GameObject mapCamera = GameObject.Find("MapCamera");
+					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
+					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					TimesUpCount = 1;
+					lvl_homeBT.enabled = true;
+					lvl_continueBT.enabled = false;
+					LEVEL1.badIMG.enabled = true;
+					continueTXT.enabled = false;
+					homeTEXT.enabled = true;
+				}
 			}
 			//FOR OLD NDS
 			else if(TimesUpCount == 1){

@@ -1098,8 +1098,8 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(true);
 			playerArrow_lvl6.SetActive(true);
 
-			// Level 8 hides the timer UI and assigns no Timer.timer value, so Timer keeps whatever
-			// value it already had.
+			// Level 8 hides the timer UI and sets Timer.timer back to its start value, so the time
+			// left by the previous level does not run out here.
 			timerIMG.enabled = false;
 
 			timesTXT.enabled = false;
@@ -1109,6 +1109,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(378.13f, -34.681f, 221.71f);
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 		}
 
@@ -1484,11 +1485,12 @@ public class gamehandle : MonoBehaviour
 			sam_bike_lvl22.SetActive(true);
 
 
-			// Levels 22 and 25 set no Timer.timer and do not enable the timer UI.
+			// Levels 22 and 25 set Timer.timer back to its start value and do not enable the timer UI.
 			MainPlayerOBJ.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
 			MainPlayerOBJ.transform.position = new Vector3(-43.7f, -34.681f, 212.4f);
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 
 
@@ -1579,6 +1581,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(70.828f, -34.681f, 122.723f);
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 
 
@@ -1816,6 +1819,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(378.13f, -34.681f, 221.71f);
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 		}
 
@@ -2168,6 +2172,7 @@ public class gamehandle : MonoBehaviour
 			GameObject go1 = GameObject.Find("MapCamera");
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 
 
@@ -2255,6 +2260,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(70.828f, -34.681f, 122.723f);
 
 			dis = 1;
+			Timer.timer = 5000.0f;
 			Timer.TimesUpCount = 0;
 
 

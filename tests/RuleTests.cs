@@ -41,6 +41,25 @@ public class RuleTests : SceneTest
 	}
 
 	[Fact]
+	public void LevelWithNoCountdownOfItsOwnStartsFreshAndFailsOnceWhenTimeIsUp()
+	{
+		StartLevel(7);
+		Timer.timer = 0.01f;
+		Wait(0.02f);
+		Do("click NextLevelClick");
+		Wait(0.5f);
+		Do("click LetsGoBT");
+		Wait(1f);
+		Assert.False(On("levelcompoletedCANVAS"));
+
+		Timer.timer = 0.01f;
+		Wait(1f);
+		Assert.True(On("levelcompoletedCANVAS") && On("badIMG") && On("lvl_homeBT") && On("homeTEXT"));
+		Assert.False(On("lvl_continueBT") || On("continueTXT"));
+		Assert.Equal(1, Get<GoogleMobileAdsDemoScript>("Ads").interstitialsShown);
+	}
+
+	[Fact]
 	public void TimeUpAfterThePanelWasShownResumesTimeAndHidesIt()
 	{
 		StartLevel(12);
