@@ -1036,6 +1036,8 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
 			MainPlayerOBJ.transform.position = new Vector3(-49.4f, -34.681f, 213.2f);
 
+			lvl5_finishOBJ.SetActive(true);
+
 			dis = 1;
 			car4_map_lvl5.SetActive(true);
 			car4_lvl5 = 1;
@@ -1590,8 +1592,7 @@ public class gamehandle : MonoBehaviour
 
 	/// <summary>
 	/// Adds a flat 1000 to Total_Money on every click, then advances GRAND_LEVEL by one and reloads
-	/// "main". Level 25 still passes the &lt; 26 check and moves on to 26, which no branch in this
-	/// class handles.
+	/// "main". Level 25, the last, stays where it is.
 	/// </summary>
 	public void NextLevelClick()
 	{
@@ -1605,7 +1606,7 @@ public class gamehandle : MonoBehaviour
 
 		int gran_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
 
-		if (gran_level_for_point < 26)
+		if (gran_level_for_point < 25)
 		{
 			Debug.Log(gran_level_for_point);
 			Debug.Log("canvas" + levelcompoletedCANVAS);
@@ -1627,6 +1628,7 @@ public class gamehandle : MonoBehaviour
 		// Unfreeze first; the level complete coroutine stopped time at 0.
 		Time.timeScale = 1f;
 		levelcompoletedCANVAS.enabled = false;
+		IsGameFinish = false;
 
 		// Find returns null when no active object is named "Ads", and the call after it would then
 		// throw.
@@ -2296,8 +2298,8 @@ public class gamehandle : MonoBehaviour
 	/// <summary>
 	/// Marks the level won. unlockLevel rises by exactly one, and only when the next level is
 	/// beyond it. Example: GRAND_LEVEL 5 with unlockLevel 5 stores 6; with unlockLevel 8 nothing
-	/// changes. Called every frame while a win condition holds, so the coroutine below can be
-	/// started more than once.
+	/// changes. Called every frame while a win condition holds; the coroutine below is started
+	/// once a run.
 	/// </summary>
 	public void levelUpValueSet11()
 	{
@@ -2314,7 +2316,11 @@ public class gamehandle : MonoBehaviour
 
 
 		// Starting by name means the string must match the coroutine's name exactly.
-		StartCoroutine("DelayInLevelCmpltCanvas");
+		if (!IsGameFinish)
+		{
+			StartCoroutine("DelayInLevelCmpltCanvas");
+		}
+		IsGameFinish = true;
 
 		// Provisional payout; stars() overwrites level_Money when it is called afterwards.
 		PlayerPrefs.SetInt("level_Money", PlayerPrefs.GetInt("Total_Money") + 1000);

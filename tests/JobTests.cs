@@ -118,6 +118,12 @@ public class JobTests : SceneTest
 		Assert.True(On("star1") && On("star2") && On("star3") && On("excellantIMG"));
 		Assert.Equal(1, Get<GoogleMobileAdsDemoScript>("Ads").interstitialsShown);
 		Assert.Equal(0f, Time.timeScale);
+
+		policefight.killtarget = 0;
+		Do("click ReplayBT");
+		Wait(3f);
+		Assert.False(On("levelcompoletedCANVAS"));
+		Assert.Equal(2, Get<GoogleMobileAdsDemoScript>("Ads").interstitialsShown);
 	}
 
 	[Fact]

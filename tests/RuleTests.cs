@@ -202,6 +202,22 @@ public class RuleTests : SceneTest
 	}
 
 	[Fact]
+	public void LevelFiveShowsItsFinishAtGo()
+	{
+		StartLevel(5);
+		Assert.True(GameObject.Find("lvl5_finishOBJ") != null);
+	}
+
+	[Fact]
+	public void NextLevelStaysOnTheLastLevel()
+	{
+		StartLevel(25);
+		Do("click NextLevelClick");
+		Wait(0.1f);
+		Assert.Equal(25, PlayerPrefs.GetInt("GRAND_LEVEL"));
+	}
+
+	[Fact]
 	public void LevelOutsideOneToTwentyFiveShowsNoBriefing()
 	{
 		PlayerPrefs.SetInt("GRAND_LEVEL", 26);
