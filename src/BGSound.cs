@@ -116,11 +116,11 @@ public class BGSound : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Also runs only when gang_Sound is 1.
+	/// Runs only while the engine sound is on, whatever gang_Sound is now.
 	/// </summary>
 	public void StopCarEngineSound()
 	{		
-		if(PlayerPrefs.GetInt("gang_Sound")==1)
+		if(EngineSoundOnOff)
 		{
 			HighAcc.dopplerLevel        = 0f;
 			LowAcc.dopplerLevel         = 0f;
@@ -162,8 +162,10 @@ public class BGSound : MonoBehaviour {
 	
 	public void ManHitStop()
 	{
-		int i = Random.Range(0,ManHit.Length);
-		ManHit[i].Stop();
+		for(int i = 0; i < ManHit.Length; i++)
+		{
+			ManHit[i].Stop();
+		}
 	}  
 	public void carAccsidentPlay()
 	{
@@ -379,7 +381,10 @@ public class BGSound : MonoBehaviour {
 	
 	public void PunchStop()
 	{
-		punch[2].Stop();
+		for(int i = 0; i < punch.Length; i++)
+		{
+			punch[i].Stop();
+		}
 	} 
 	public void StartBKPlay()
 	{

@@ -210,11 +210,11 @@ public class Timer : MonoBehaviour{
 					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
 					LEVEL1.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
-					lvl_homeBT.enabled = false;
-					lvl_continueBT.enabled = true;
+					lvl_homeBT.enabled = true;
+					lvl_continueBT.enabled = false;
 					LEVEL1.badIMG.enabled = true;
-					continueTXT.enabled = true;
-					homeTEXT.enabled = false;
+					continueTXT.enabled = false;
+					homeTEXT.enabled = true;
 					gamehandle.ak47Unlock = 1;
 				}
 				else if(level == 11){ //level is locked after completing level 11.

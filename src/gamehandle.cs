@@ -509,6 +509,7 @@ public class gamehandle : MonoBehaviour
 
             excellantIMG.enabled = false;
             PlayerPrefs.SetInt("level_Money", PlayerPrefs.GetInt("Total_Money"));
+            level_money.text = "" + PlayerPrefs.GetInt("level_Money");
 
 
 
