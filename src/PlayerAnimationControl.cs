@@ -14,7 +14,7 @@ public string[] allanimation;
 
 /// <summary>
 /// Chain counters are static, so all instances share them and they keep their values across scene
-/// reloads until a finisher or ani_4's fallback resets them.
+/// reloads until a finisher, the kick or punch that opened the chain, or ani_4's fallback resets them.
 /// </summary>
 public static int aniINT_1 = 0;
 public static int aniINT_2 = 0;
