@@ -10,9 +10,13 @@ public class Timer : MonoBehaviour{
 	private string secsDisplay;
 	public Text temp;
 	/// <summary>
+	/// The time a level without a countdown of its own runs on.
+	/// </summary>
+	public const float timerStart = 5000f;
+	/// <summary>
 	/// Static, so the remaining time carries across scene loads until it is set again.
 	/// </summary>
-	public static float timer = 5000f;
+	public static float timer = timerStart;
 	public Text continueTXT;
 	public Text homeTEXT;
 	/// <summary>

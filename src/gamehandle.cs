@@ -1112,7 +1112,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(378.13f, -34.681f, 221.71f);
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 		}
 
@@ -1493,7 +1493,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(-43.7f, -34.681f, 212.4f);
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 
 
@@ -1584,7 +1584,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(70.828f, -34.681f, 122.723f);
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 
 
@@ -1822,7 +1822,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(378.13f, -34.681f, 221.71f);
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 		}
 
@@ -2175,7 +2175,7 @@ public class gamehandle : MonoBehaviour
 			GameObject go1 = GameObject.Find("MapCamera");
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 
 
@@ -2263,7 +2263,7 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.position = new Vector3(70.828f, -34.681f, 122.723f);
 
 			dis = 1;
-			Timer.timer = 5000.0f;
+			Timer.timer = Timer.timerStart;
 			Timer.TimesUpCount = 0;
 
 
@@ -2319,9 +2319,9 @@ public class gamehandle : MonoBehaviour
 		// Starting by name means the string must match the coroutine's name exactly.
 		if (!IsGameFinish)
 		{
+			IsGameFinish = true;
 			StartCoroutine("DelayInLevelCmpltCanvas");
 		}
-		IsGameFinish = true;
 
 		// Provisional payout; stars() overwrites level_Money when it is called afterwards.
 		PlayerPrefs.SetInt("level_Money", PlayerPrefs.GetInt("Total_Money") + 1000);

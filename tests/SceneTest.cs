@@ -15,7 +15,7 @@ public abstract class SceneTest
 	{
 		SceneManager.Reset();
 		Scenes.Register();
-		Timer.timer = 5000f;
+		Timer.timer = Timer.timerStart;
 		Timer.TimesUpCount = 0;
 		PlayerAnimationControl.aniINT_1 = PlayerAnimationControl.aniINT_2 = PlayerAnimationControl.aniINT_3 = PlayerAnimationControl.aniINT_4 = 0;
 		policefight.killtarget = 0;
