@@ -53,29 +53,29 @@ public GameObject joystick;
 
         // The find paths depend on the exact bone hierarchy under mainPlayer; renaming a bone
         // makes Find return null and the GetComponent call below throw.
-        GameObject Hand_1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
-        Hand_1_hit.GetComponent<Collider>().enabled = false;
-
-
-        GameObject Hand_2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
-
-        Hand_2_hit.GetComponent<Collider>().enabled = false;
+        leftHand.GetComponent<Collider>().enabled = false;
 
 
-        GameObject leftleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
 
-        leftleg1_hit.GetComponent<Collider>().enabled = false;
-
-
-        GameObject leftleg2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
-
-        leftleg2_hit.GetComponent<Collider>().enabled = false;
+        rightHand.GetComponent<Collider>().enabled = false;
 
 
-        GameObject rightleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
-        rightleg1_hit.GetComponent<Collider>().enabled = false;
+        rightFoot.GetComponent<Collider>().enabled = false;
+
+
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+
+        rightToe.GetComponent<Collider>().enabled = false;
+
+
+        GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+
+        leftFoot.GetComponent<Collider>().enabled = false;
 
         
         ak47_weapon.SetActive(false);
@@ -92,7 +92,7 @@ public GameObject joystick;
 
 
     /// <summary>
-    /// Attack with a random clip. Range's int overload excludes its upper bound, so 1+2 picks index
+    /// Attack with a random clip. Range's int overload excludes its upper bound, so 3 picks index
     /// 0, 1 or 2 and allanimation needs at least three entries.
     /// </summary>
     public void allanim() //各种攻击动画可以在这编辑   
@@ -111,35 +111,30 @@ public GameObject joystick;
 
         // The left-foot collider is left as is here, and dstycollider is started by name, so a
         // coroutine with exactly that name must exist on this object.
-        GameObject Hand_1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
-        Hand_1_hit.GetComponent<Collider>().enabled = true;
-
-
-        GameObject Hand_2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
-
-        Hand_2_hit.GetComponent<Collider>().enabled = true;
+        leftHand.GetComponent<Collider>().enabled = true;
 
 
-        GameObject leftleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
 
-        leftleg1_hit.GetComponent<Collider>().enabled = true;
+        rightHand.GetComponent<Collider>().enabled = true;
 
 
-        GameObject leftleg2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
-        leftleg2_hit.GetComponent<Collider>().enabled = true;
+        rightFoot.GetComponent<Collider>().enabled = true;
+
+
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+
+        rightToe.GetComponent<Collider>().enabled = true;
 
         StartCoroutine("dstycollider");
 
-        string randomAni = allanimation[UnityEngine.Random.Range(0, 1+2)];
-        mainPlayer.GetComponent<Animation>().CrossFade("" +randomAni);
+        string randomAni = allanimation[Random.Range(0, 3)];
+        mainPlayer.GetComponent<Animation>().CrossFade(randomAni);
 
-        if (joystickwalk.animStop == 1)
-        {
-            GameObject mainPlayer1 = GameObject.Find("mainPlayer");
-            joystickwalk move2 = mainPlayer1.GetComponent<joystickwalk>();
-        }
         Hero.inCar_P_T = 0;
     }
 
@@ -179,29 +174,29 @@ public GameObject joystick;
 
             // Enables both feet and both hands, because the finishers below may strike with any
             // limb.
-            GameObject leftleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+            GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
-            leftleg1_hit.GetComponent<Collider>().enabled = true;
-
-
-            GameObject leftleg2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
-
-            leftleg2_hit.GetComponent<Collider>().enabled = true;
+            rightFoot.GetComponent<Collider>().enabled = true;
 
 
-            GameObject rightleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+            GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
 
-            rightleg1_hit.GetComponent<Collider>().enabled = true;
-
-
-            GameObject Hand_1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
-
-            Hand_1_hit.GetComponent<Collider>().enabled = true;
+            rightToe.GetComponent<Collider>().enabled = true;
 
 
-            GameObject Hand_2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+            GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
 
-            Hand_2_hit.GetComponent<Collider>().enabled = true;
+            leftFoot.GetComponent<Collider>().enabled = true;
+
+
+            GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+
+            leftHand.GetComponent<Collider>().enabled = true;
+
+
+            GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+
+            rightHand.GetComponent<Collider>().enabled = true;
 
 
             comco1_anim1 = 1;
@@ -301,14 +296,14 @@ public GameObject joystick;
 
             Hero.inCar_P_T = 0;
 
-            GameObject Hand_1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+            GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
-            Hand_1_hit.GetComponent<Collider>().enabled = true;
+            leftHand.GetComponent<Collider>().enabled = true;
 
 
-            GameObject Hand_2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+            GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
 
-            Hand_2_hit.GetComponent<Collider>().enabled = true;
+            rightHand.GetComponent<Collider>().enabled = true;
 
 
             comco1_anim1 = 1;
@@ -383,14 +378,14 @@ public GameObject joystick;
 
             Hero.inCar_P_T = 0;
 
-            GameObject Hand_1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
+            GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
-            Hand_1_hit.GetComponent<Collider>().enabled = true;
+            leftHand.GetComponent<Collider>().enabled = true;
 
 
-            GameObject Hand_2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+            GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
 
-            Hand_2_hit.GetComponent<Collider>().enabled = true;
+            rightHand.GetComponent<Collider>().enabled = true;
 
 
             comco1_anim1 = 1;
@@ -474,19 +469,19 @@ public GameObject joystick;
 
             Hero.inCar_P_T = 0;
 
-            GameObject leftleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+            GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
-            leftleg1_hit.GetComponent<Collider>().enabled = true;
-
-
-            GameObject leftleg2_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
-
-            leftleg2_hit.GetComponent<Collider>().enabled = true;
+            rightFoot.GetComponent<Collider>().enabled = true;
 
 
-            GameObject rightleg1_hit = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+            GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
 
-            rightleg1_hit.GetComponent<Collider>().enabled = true;
+            rightToe.GetComponent<Collider>().enabled = true;
+
+
+            GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+
+            leftFoot.GetComponent<Collider>().enabled = true;
 
 
             comco1_anim1 = 1;
@@ -537,8 +532,7 @@ public GameObject joystick;
                 StartCoroutine(animationDelay(0.01f));
                 StartCoroutine("dstycollider4");
 
-                Debug.Log("ani_3_2" +
-                    "");
+                Debug.Log("ani_3_2");
             }
             else
             {
@@ -625,30 +619,30 @@ IEnumerator dstycollider1()
         comco1_anim1 = 0;
         combo_count = 0;
 
-        GameObject leg2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
 
-        leg2.GetComponent<Collider>().enabled = false;
+        rightFoot.GetComponent<Collider>().enabled = false;
 
 
-        GameObject leg21 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
 
 
-        leg21.GetComponent<Collider>().enabled = false;
+        rightToe.GetComponent<Collider>().enabled = false;
 
 
-        GameObject legleft2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+        GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
 
 
-        legleft2.GetComponent<Collider>().enabled = false;
+        leftFoot.GetComponent<Collider>().enabled = false;
 
-        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
-
-        rightHand.GetComponent<Collider>().enabled = false;
-
-        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
         leftHand.GetComponent<Collider>().enabled = false;
+
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+
+        rightHand.GetComponent<Collider>().enabled = false;
 
 
 
@@ -669,21 +663,21 @@ IEnumerator dstycollider1()
 
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
 
-        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
-
-        rightHand.GetComponent<Collider>().enabled = false;
-
-        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
         leftHand.GetComponent<Collider>().enabled = false;
 
-        GameObject leg2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
 
-        leg2.GetComponent<Collider>().enabled = false;
+        rightHand.GetComponent<Collider>().enabled = false;
 
-        GameObject leg21 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
-        leg21.GetComponent<Collider>().enabled = false;
+        rightFoot.GetComponent<Collider>().enabled = false;
+
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+
+        rightToe.GetComponent<Collider>().enabled = false;
     }
 
     /// <summary>
@@ -703,22 +697,22 @@ IEnumerator dstycollider1()
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
         
 
-        GameObject leg2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
 
-        leg2.GetComponent<Collider>().enabled = false;
+        rightFoot.GetComponent<Collider>().enabled = false;
 
 
-        GameObject leg21 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
 
 
-        leg21.GetComponent<Collider>().enabled = false;
+        rightToe.GetComponent<Collider>().enabled = false;
 
 
-        GameObject legleft2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+        GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
 
 
-        legleft2.GetComponent<Collider>().enabled = false;
+        leftFoot.GetComponent<Collider>().enabled = false;
 
 
 
@@ -748,13 +742,13 @@ IEnumerator dstycollider1()
 
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
 
-        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
-
-        rightHand.GetComponent<Collider>().enabled = false;
-
-        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
         leftHand.GetComponent<Collider>().enabled = false;
+
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+
+        rightHand.GetComponent<Collider>().enabled = false;
 
         comco1_anim1 = 0;
 
@@ -773,13 +767,13 @@ IEnumerator dstycollider1()
 
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
 
-        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
-
-        rightHand.GetComponent<Collider>().enabled = false;
-
-        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+        GameObject leftHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_LeftShoulder/Bind_LeftArm/Bind_LeftForeArm/Bind_LeftHand"); //左手
 
         leftHand.GetComponent<Collider>().enabled = false;
+
+        GameObject rightHand = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_Spine/Bind_Spine1/Bind_Spine2/Bind_RightShoulder/Bind_RightArm/Bind_RightForeArm/Bind_RightHand");//右手
+
+        rightHand.GetComponent<Collider>().enabled = false;
 
 
 
@@ -794,22 +788,22 @@ IEnumerator dstycollider1()
         
         mainPlayer.GetComponent<Animation>().CrossFade("sam_idle");
 
-        GameObject leg2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
+        GameObject rightFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot");
 
 
-        leg2.GetComponent<Collider>().enabled = false;
+        rightFoot.GetComponent<Collider>().enabled = false;
 
 
-        GameObject leg21 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
+        GameObject rightToe = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_RightUpLeg/Bind_RightLeg/Bind_RightFoot/Bind_RightToeBase");
 
 
-        leg21.GetComponent<Collider>().enabled = false;
+        rightToe.GetComponent<Collider>().enabled = false;
 
 
-        GameObject legleft2 = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
+        GameObject leftFoot = GameObject.Find("mainPlayer/GameObject/Bind_Hips/Bind_LeftUpLeg/Bind_LeftLeg/Bind_LeftFoot");
 
 
-        legleft2.GetComponent<Collider>().enabled = false;
+        leftFoot.GetComponent<Collider>().enabled = false;
 
 
 
