@@ -12,8 +12,8 @@ public class Car7 : MonoBehaviour {
 	public void diamond_MONEY()
 	{
 		GameObject mapCamera = GameObject.Find("MapCamera");
-		gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
+		gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
 		PlayerPrefs.SetInt("level_Money", PlayerPrefs.GetInt("Total_Money") + 1000);
-		LEVEL1.level_money.text = "" + PlayerPrefs.GetInt("level_Money");
+		gameHandle.level_money.text = "" + PlayerPrefs.GetInt("level_Money");
 	}
 }

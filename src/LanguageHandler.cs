@@ -61,9 +61,9 @@ public class LanguageHandler : MonoBehaviour
 	/// </summary>
 	public void FindSoundObj()
 	{
-		GameObject Sound = GameObject.Find ("ForSound");
-		BGSound sou = Sound.GetComponent<BGSound> ();
-		sou.BTEffect ();
+		GameObject forSound = GameObject.Find ("ForSound");
+		BGSound bgSound = forSound.GetComponent<BGSound> ();
+		bgSound.BTEffect ();
 	}
 
 

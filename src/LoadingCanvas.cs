@@ -29,10 +29,10 @@ public class LoadingCanvas : MonoBehaviour {
 	/// </summary>
 	IEnumerator wait_ads() {
 		yield return new WaitForSeconds(0.1f);
-		GameObject myGameObject = GameObject.Find("Ads");
-		GoogleMobileAdsDemoScript myScriptContainer = myGameObject.GetComponent<GoogleMobileAdsDemoScript>();	
-		myScriptContainer.ShowBannerAds();	
-		myScriptContainer.HideBannerTop();
+		GameObject adsObject = GameObject.Find("Ads");
+		GoogleMobileAdsDemoScript ads = adsObject.GetComponent<GoogleMobileAdsDemoScript>();	
+		ads.ShowBannerAds();	
+		ads.HideBannerTop();
 	}
 
 	IEnumerator StartCounter(){

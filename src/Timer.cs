@@ -59,18 +59,18 @@ public class Timer : MonoBehaviour{
 		// each of those frames.
 		if(timer <= 0f){
 			//----------------Sound after finishing siren-------
-			GameObject bgsound = GameObject.Find("ForSound");
-			BGSound policesirensound = bgsound.GetComponent<BGSound>();
-			policesirensound.policesirenStop();
+			GameObject forSound = GameObject.Find("ForSound");
+			BGSound bgSound = forSound.GetComponent<BGSound>();
+			bgSound.policesirenStop();
 
 			//FOR CUTE NDS
 			if(TimesUpCount == 0){
 				//----------------adsSHOWING-----------------
-				GameObject myGameObject = GameObject.Find("Ads");
-				GoogleMobileAdsDemoScript myScriptContainer = myGameObject.GetComponent<GoogleMobileAdsDemoScript>();	
-				myScriptContainer.HideBannerAds();
-				myScriptContainer.HideBannerTop();
-				myScriptContainer.ShowIntersialGoogle();
+				GameObject adsObject = GameObject.Find("Ads");
+				GoogleMobileAdsDemoScript ads = adsObject.GetComponent<GoogleMobileAdsDemoScript>();	
+				ads.HideBannerAds();
+				ads.HideBannerTop();
+				ads.ShowIntersialGoogle();
 
 
 				//---------------------Varibale for levels---
@@ -82,12 +82,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					
-					LEVEL1.seconds = 00;
-					LEVEL1.minutes = 00;
+					gameHandle.seconds = 0;
+					gameHandle.minutes = 0;
 
 					// Moving to 1 keeps later expiries in the second branch, so the ad and rewards
 					// are not granted twice.
@@ -101,8 +101,8 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					//money extra
 					GameObject DiamondMoney = GameObject.Find("AI_Car_7");
 					Car7 CarScript = DiamondMoney.GetComponent<Car7>();
@@ -119,9 +119,9 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					gamehandle.pistolUnlock = 1;
 					continueTXT.enabled = true;
@@ -132,14 +132,14 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
 					// Branches that show badIMG switch the result panel to the Home button and
 					// hide Continue. The two buttons and their texts are toggled together so only
 					// one choice shows.
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					TimesUpCount = 1;
 					gamehandle.pistolUnlock = 1;
 					continueTXT.enabled = false;
@@ -150,9 +150,9 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.badIMG.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
 					continueTXT.enabled = false;
@@ -165,14 +165,14 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					gamehandle.ak47Unlock = 1;
 				}
 				else if(level == 7){ //level is unclocked to use AK 47 gun only after completing level 7.
@@ -180,9 +180,9 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = false;
 					continueTXT.enabled = true;
@@ -196,12 +196,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
 					gamehandle.ak47Unlock = 1;
@@ -211,12 +211,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
 					gamehandle.ak47Unlock = 1;
@@ -226,12 +226,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					gamehandle.ak47Unlock = 1;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
@@ -240,9 +240,9 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					lvl_continueBT.enabled = true;
 					gamehandle.ak47Unlock = 1;
@@ -253,9 +253,9 @@ public class Timer : MonoBehaviour{
 				  	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					lvl_continueBT.enabled = true;
 					gamehandle.ak47Unlock = 1;
@@ -266,9 +266,9 @@ public class Timer : MonoBehaviour{
 				  	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					lvl_continueBT.enabled = true;
 					gamehandle.ak47Unlock = 1;
@@ -279,9 +279,9 @@ public class Timer : MonoBehaviour{
 				  	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					gamehandle.ak47Unlock = 1;
 					continueTXT.enabled = true;
@@ -292,12 +292,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
@@ -307,12 +307,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
 					gamehandle.rpgUnlock = 1;
@@ -321,17 +321,17 @@ public class Timer : MonoBehaviour{
 				    	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = false;
 					lvl_continueBT.enabled = true;
 					// Level 18 turns on excellantIMG and all three stars directly instead of
 					// calling stars().
-					LEVEL1.excellantIMG.enabled = true;
-					LEVEL1.star1.enabled = true;
-					LEVEL1.star2.enabled = true;
-					LEVEL1.star3.enabled = true;
+					gameHandle.excellantIMG.enabled = true;
+					gameHandle.star1.enabled = true;
+					gameHandle.star2.enabled = true;
+					gameHandle.star3.enabled = true;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = true;
 					homeTEXT.enabled = false;
@@ -340,9 +340,9 @@ public class Timer : MonoBehaviour{
 				  		timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = true;
@@ -354,8 +354,8 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					//money extra
 					GameObject DiamondMoney = GameObject.Find("AI_Car_7");
 					Car7 CarScript = DiamondMoney.GetComponent<Car7>();
@@ -370,9 +370,9 @@ public class Timer : MonoBehaviour{
 				   		timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					TimesUpCount = 1;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = true;
@@ -382,12 +382,12 @@ public class Timer : MonoBehaviour{
 				 	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
@@ -396,12 +396,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = false;
 					lvl_continueBT.enabled = true;
-					LEVEL1.excellantIMG.enabled = true;
+					gameHandle.excellantIMG.enabled = true;
 					gamehandle.rpgUnlock = 1;
 					continueTXT.enabled = true;
 					homeTEXT.enabled = false;
@@ -410,9 +410,9 @@ public class Timer : MonoBehaviour{
 				   	timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
-					LEVEL1.stars();
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
+					gameHandle.stars();
 					gamehandle.rpgUnlock = 1;
 					TimesUpCount = 1;
 					continueTXT.enabled = true;
@@ -422,12 +422,12 @@ public class Timer : MonoBehaviour{
 					timer = 0.1f;
 					Time.timeScale = 0;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = true;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = true;
 					TimesUpCount = 1;
 					lvl_homeBT.enabled = true;
 					lvl_continueBT.enabled = false;
-					LEVEL1.badIMG.enabled = true;
+					gameHandle.badIMG.enabled = true;
 					continueTXT.enabled = false;
 					homeTEXT.enabled = true;
 				}
@@ -441,8 +441,8 @@ public class Timer : MonoBehaviour{
 					// Restores normal speed, undoing the pause set when the panel opened.
 					Time.timeScale = 1;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = false;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = false;
 				}
 				
 				else if(level==11 ||level==12 ||level==13 || level==14 || level==15 ||level == 16 ||level == 17 ||level == 18 || level == 19 || level == 20){
@@ -450,15 +450,15 @@ public class Timer : MonoBehaviour{
 
 					Time.timeScale = 1;
 					GameObject mapCamera = GameObject.Find("MapCamera");
-					gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-					LEVEL1.levelcompoletedCANVAS.enabled = false;
+					gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+					gameHandle.levelcompoletedCANVAS.enabled = false;
 				}
 					else if(level==21 ||level==22 ||level==23 || level==24 || level==25){
 
 						Time.timeScale = 1;
 						GameObject mapCamera = GameObject.Find("MapCamera");
-						gamehandle LEVEL1 = mapCamera.GetComponent<gamehandle>();
-						LEVEL1.levelcompoletedCANVAS.enabled = false;
+						gamehandle gameHandle = mapCamera.GetComponent<gamehandle>();
+						gameHandle.levelcompoletedCANVAS.enabled = false;
 
 				}
 			}

@@ -316,7 +316,6 @@ public class gamehandle : MonoBehaviour
 
         // Straight-line distance from the player to firstpossion, recomputed every frame.
         distance = Vector3.Distance(player.transform.position, firstpossion.transform.position);
-        int gran_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
 
 
 
@@ -341,9 +340,9 @@ public class gamehandle : MonoBehaviour
         //now level mision success or not
         if (citizen_target == citizen_kill)
         {
-            int sd11 = PlayerPrefs.GetInt("GRAND_LEVEL");
+            int level = PlayerPrefs.GetInt("GRAND_LEVEL");
             //lvl1
-            if (sd11 == 1)
+            if (level == 1)
             {
                 citizen_target = 0.0f;
 
@@ -351,7 +350,7 @@ public class gamehandle : MonoBehaviour
 
             //lvl 3
 
-            else if (sd11 == 3)
+            else if (level == 3)
             {
 
                 citizen_target = 0.0f;
@@ -361,7 +360,7 @@ public class gamehandle : MonoBehaviour
             // lvl 8
 
 
-            else if (sd11 == 8)
+            else if (level == 8)
             {
                 // Level 8 needs policefight.killtarget above 2, i.e. at least 3.
                 if (policefight.killtarget > 2)
@@ -379,7 +378,7 @@ public class gamehandle : MonoBehaviour
             // lvl 16
 
 
-            else if (sd11 == 16)
+            else if (level == 16)
 
             {
                 // Level 16 needs more than 4 cars counted, i.e. at least 5.
@@ -391,10 +390,10 @@ public class gamehandle : MonoBehaviour
                     Debug.Log("levelUP");
                     // Find returns null when no active object is named "MapCamera", and the next
                     // line would then throw.
-                    GameObject go1 = GameObject.Find("MapCamera");
-                    Timer ads = go1.GetComponent<Timer>();
-                    ads.lvl_continueBT.enabled = true;
-                    ads.lvl_homeBT.enabled = false;
+                    GameObject mapCamera = GameObject.Find("MapCamera");
+                    Timer countdown = mapCamera.GetComponent<Timer>();
+                    countdown.lvl_continueBT.enabled = true;
+                    countdown.lvl_homeBT.enabled = false;
 
                     excellantIMG.enabled = true;
                     star3.enabled = true;
@@ -406,15 +405,15 @@ public class gamehandle : MonoBehaviour
 
             //lvl =17
 
-            else if (sd11 == 17)
+            else if (level == 17)
             {
                 // Level 17 needs exactly 3; a count that skips past 3 never satisfies this.
                 if (policefight.killtarget == 3)
                 {
-                    GameObject go1 = GameObject.Find("MapCamera");
-                    Timer ads = go1.GetComponent<Timer>();
-                    ads.lvl_continueBT.enabled = true;
-                    ads.lvl_homeBT.enabled = false;
+                    GameObject mapCamera = GameObject.Find("MapCamera");
+                    Timer countdown = mapCamera.GetComponent<Timer>();
+                    countdown.lvl_continueBT.enabled = true;
+                    countdown.lvl_homeBT.enabled = false;
 
 
                     // levelUpValueSet11 writes level_Money as Total_Money + 1000; stars() right
@@ -432,16 +431,16 @@ public class gamehandle : MonoBehaviour
             //lvl =18
 
 
-            else if (sd11 == 18)
+            else if (level == 18)
             {
                 // Level 18 needs more than 3 mafia kills, i.e. at least 4.
                 if (mafia_bag_gang_fight.lvl18_mafia_count > 3)
                 {
-                    GameObject go1 = GameObject.Find("MapCamera");
-                    Timer ads = go1.GetComponent<Timer>();
+                    GameObject mapCamera = GameObject.Find("MapCamera");
+                    Timer countdown = mapCamera.GetComponent<Timer>();
 
-                    ads.lvl_continueBT.enabled = true;
-                    ads.lvl_homeBT.enabled = false;
+                    countdown.lvl_continueBT.enabled = true;
+                    countdown.lvl_homeBT.enabled = false;
 
 
                     levelUpValueSet11();
@@ -456,17 +455,17 @@ public class gamehandle : MonoBehaviour
 
             //lvl =24
 
-            else if (sd11 == 24)
+            else if (level == 24)
             {
 
                 // Level 24 reads the same static counter as level 18 but needs only more than 2,
                 // i.e. at least 3.
                 if (mafia_bag_gang_fight.lvl18_mafia_count > 2)
                 {
-                    GameObject go1 = GameObject.Find("MapCamera");
-                    Timer ads = go1.GetComponent<Timer>();
-                    ads.lvl_continueBT.enabled = true;
-                    ads.lvl_homeBT.enabled = false;
+                    GameObject mapCamera = GameObject.Find("MapCamera");
+                    Timer countdown = mapCamera.GetComponent<Timer>();
+                    countdown.lvl_continueBT.enabled = true;
+                    countdown.lvl_homeBT.enabled = false;
 
 
                     levelUpValueSet11();
@@ -568,9 +567,9 @@ public class gamehandle : MonoBehaviour
 	/// </summary>
 	public void BTSoundObj()
 	{
-		GameObject go1 = GameObject.Find("ForSound");
-		BGSound ads = go1.GetComponent<BGSound>();
-		ads.BTEffect();
+		GameObject forSound = GameObject.Find("ForSound");
+		BGSound bgSound = forSound.GetComponent<BGSound>();
+		bgSound.BTEffect();
 	}
 
 	/// <summary>
@@ -582,11 +581,11 @@ public class gamehandle : MonoBehaviour
 	{
 		BTSoundObj();
 		// The leading slash makes Find match only a root-level "playarea" object.
-		GameObject go15 = GameObject.Find("/playarea/missionplay");
-		go15.GetComponent<Animation>().Play("missionPlayLEFT");
+		GameObject missionPlay = GameObject.Find("/playarea/missionplay");
+		missionPlay.GetComponent<Animation>().Play("missionPlayLEFT");
 
-		int gran_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
-		if (gran_level_for_point == 1)
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
+		if (level == 1)
 		{
 			lesdgoTXT.enabled = true;
 			backBTTXT.enabled = true;
@@ -597,7 +596,7 @@ public class gamehandle : MonoBehaviour
 			LetsGoBTIMG.enabled = true;
 
 		}
-		else if (gran_level_for_point == 2)
+		else if (level == 2)
 		{
 
 			missioncanvas.enabled = true;
@@ -609,7 +608,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[1].enabled = true;
 		}
-		else if (gran_level_for_point == 3)
+		else if (level == 3)
 		{
 
 			missioncanvas.enabled = true;
@@ -620,7 +619,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[2].enabled = true;
 		}
-		else if (gran_level_for_point == 4)
+		else if (level == 4)
 		{
 
 			missioncanvas.enabled = true;
@@ -631,7 +630,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[3].enabled = true;
 		}
-		else if (gran_level_for_point == 5)
+		else if (level == 5)
 		{
 
 			missioncanvas.enabled = true;
@@ -642,7 +641,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[4].enabled = true;
 		}
-		else if (gran_level_for_point == 6)
+		else if (level == 6)
 		{
 
 
@@ -654,7 +653,7 @@ public class gamehandle : MonoBehaviour
 			backBTIMG.enabled = true;
 			LetsGoBTIMG.enabled = true;
 		}
-		else if (gran_level_for_point == 7)
+		else if (level == 7)
 		{
 
 			missioncanvas.enabled = true;
@@ -665,7 +664,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[6].enabled = true;
 		}
-		else if (gran_level_for_point == 8)
+		else if (level == 8)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -675,7 +674,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[7].enabled = true;
 		}
-		else if (gran_level_for_point == 9)
+		else if (level == 9)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -685,7 +684,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[8].enabled = true;
 		}
-		else if (gran_level_for_point == 10)
+		else if (level == 10)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -695,7 +694,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[9].enabled = true;
 		}
-		else if (gran_level_for_point == 11)
+		else if (level == 11)
 		{
 
 			lesdgoTXT.enabled = true;
@@ -706,7 +705,7 @@ public class gamehandle : MonoBehaviour
 			backBTIMG.enabled = true;
 			LetsGoBTIMG.enabled = true;
 		}
-		else if (gran_level_for_point == 12)
+		else if (level == 12)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -716,7 +715,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[11].enabled = true;
 		}
-		else if (gran_level_for_point == 13)
+		else if (level == 13)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -726,7 +725,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[12].enabled = true;
 		}
-		else if (gran_level_for_point == 14)
+		else if (level == 14)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -736,7 +735,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[13].enabled = true;
 		}
-		else if (gran_level_for_point == 15)
+		else if (level == 15)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -746,7 +745,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[14].enabled = true;
 		}
-		else if (gran_level_for_point == 16)
+		else if (level == 16)
 		{
 
 
@@ -758,7 +757,7 @@ public class gamehandle : MonoBehaviour
 			backBTIMG.enabled = true;
 			LetsGoBTIMG.enabled = true;
 		}
-		else if (gran_level_for_point == 17)
+		else if (level == 17)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -768,7 +767,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[16].enabled = true;
 		}
-		else if (gran_level_for_point == 18)
+		else if (level == 18)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -778,7 +777,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[17].enabled = true;
 		}
-		else if (gran_level_for_point == 19)
+		else if (level == 19)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -788,7 +787,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[18].enabled = true;
 		}
-		else if (gran_level_for_point == 20)
+		else if (level == 20)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -798,7 +797,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[19].enabled = true;
 		}
-		else if (gran_level_for_point == 21)
+		else if (level == 21)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -808,7 +807,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[20].enabled = true;
 		}
-		else if (gran_level_for_point == 22)
+		else if (level == 22)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -818,7 +817,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[21].enabled = true;
 		}
-		else if (gran_level_for_point == 23)
+		else if (level == 23)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -828,7 +827,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[22].enabled = true;
 		}
-		else if (gran_level_for_point == 24)
+		else if (level == 24)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -838,7 +837,7 @@ public class gamehandle : MonoBehaviour
 			backBTTXT.enabled = true;
 			MisionLevelImage[23].enabled = true;
 		}
-		else if (gran_level_for_point == 25)
+		else if (level == 25)
 		{
 			missioncanvas.enabled = true;
 			backBTIMG.enabled = true;
@@ -876,15 +875,15 @@ public class gamehandle : MonoBehaviour
 		// This finds the marker only because SetLevel renamed the spawned clone to
 		// "start_mission1". Find skips inactive objects, so a second press after the marker is
 		// hidden gets null here.
-		GameObject start1 = GameObject.Find("start_mission1");
-		start1.SetActive(false);
+		GameObject startMission = GameObject.Find("start_mission1");
+		startMission.SetActive(false);
 
 		lesdgoTXT.enabled = false;
 
 		// The path must match the minimap hierarchy exactly, including the "(Clone)" suffix that
 		// Instantiate gives the button.
-		GameObject go5 = GameObject.Find("MiniMapCircle/MiniMapCanvas2D/MiniMap - BackGround/Item[Button](Clone)");
-		go5.SetActive(false);
+		GameObject miniMapButton = GameObject.Find("MiniMapCircle/MiniMapCanvas2D/MiniMap - BackGround/Item[Button](Clone)");
+		miniMapButton.SetActive(false);
 		misson_FollwIMG.enabled = false;
 
 		// Idle is played before the run variants are stopped, so the player stands still at the
@@ -900,8 +899,8 @@ public class gamehandle : MonoBehaviour
 		FireBullet.rpg_run_firing = 0;
 		FireBullet.pistol_run_firing = 0;
 
-		int gran_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
-		if (gran_level_for_point == 1)
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
+		if (level == 1)
 		{
 			missiobdetailsTXT[0].enabled = false;
 			MisionLevelImage[0].enabled = false;
@@ -946,7 +945,7 @@ public class gamehandle : MonoBehaviour
 			wanderCitizen[9].transform.rotation = Quaternion.Euler(0f, 285.17f, 0f);
 
 		}
-		else if (gran_level_for_point == 2)
+		else if (level == 2)
 		{
 
 			// level 2
@@ -972,7 +971,7 @@ public class gamehandle : MonoBehaviour
 
 
 		}
-		else if (gran_level_for_point == 3)
+		else if (level == 3)
 		{
 			PLAYareaMission[2].enabled = true;
 			timerIMG.enabled = true;
@@ -995,7 +994,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 4)
+		else if (level == 4)
 		{
 
 			PLAYareaMission[3].enabled = true;
@@ -1021,7 +1020,7 @@ public class gamehandle : MonoBehaviour
 			arrow_lvl4 = 1;
 		}
 
-		else if (gran_level_for_point == 5)
+		else if (level == 5)
 		{
 
 			PLAYareaMission[4].enabled = true;
@@ -1050,7 +1049,7 @@ public class gamehandle : MonoBehaviour
 
 
 		}
-		else if (gran_level_for_point == 6)
+		else if (level == 6)
 		{
 
 			PLAYareaMission[5].enabled = true;
@@ -1073,7 +1072,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (gran_level_for_point == 7)
+		else if (level == 7)
 		{
 
 			PLAYareaMission[6].enabled = true;
@@ -1093,7 +1092,7 @@ public class gamehandle : MonoBehaviour
 			lvl7_carblast = 1;
 		}
 
-		else if (gran_level_for_point == 8)
+		else if (level == 8)
 		{
 			PLAYareaMission[7].enabled = true;
 
@@ -1118,7 +1117,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 9)
+		else if (level == 9)
 		{
 			PLAYareaMission[8].enabled = true;
 
@@ -1144,7 +1143,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (gran_level_for_point == 10)
+		else if (level == 10)
 		{
 			PLAYareaMission[9].enabled = true;
 
@@ -1172,7 +1171,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 11)
+		else if (level == 11)
 		{
 			PLAYareaMission[10].enabled = true;
 
@@ -1197,7 +1196,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (gran_level_for_point == 12)
+		else if (level == 12)
 		{
 			PLAYareaMission[11].enabled = true;
 
@@ -1221,7 +1220,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 13)
+		else if (level == 13)
 		{
 			PLAYareaMission[12].enabled = true;
 
@@ -1243,7 +1242,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 14)
+		else if (level == 14)
 		{
 			PLAYareaMission[13].enabled = true;
 
@@ -1267,7 +1266,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 15)
+		else if (level == 15)
 		{
 			PLAYareaMission[14].enabled = true;
 
@@ -1298,7 +1297,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 16)
+		else if (level == 16)
 		{
 			PLAYareaMission[15].enabled = true;
 
@@ -1323,7 +1322,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 17)
+		else if (level == 17)
 		{
 			PLAYareaMission[16].enabled = true;
 
@@ -1352,7 +1351,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 18)
+		else if (level == 18)
 		{
 
 			PLAYareaMission[17].enabled = true;
@@ -1386,7 +1385,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (gran_level_for_point == 19)
+		else if (level == 19)
 		{
 			PLAYareaMission[18].enabled = true;
 
@@ -1413,7 +1412,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (gran_level_for_point == 20)
+		else if (level == 20)
 		{
 			PLAYareaMission[19].enabled = true;
 
@@ -1437,9 +1436,9 @@ public class gamehandle : MonoBehaviour
 
 			// Level 20 starts the police siren and raises p_sairan_lvl20, which other scripts
 			// read.
-			GameObject go1 = GameObject.Find("ForSound");
-			BGSound ads = go1.GetComponent<BGSound>();
-			ads.policesirenPlay();
+			GameObject forSound = GameObject.Find("ForSound");
+			BGSound bgSound = forSound.GetComponent<BGSound>();
+			bgSound.policesirenPlay();
 			p_sairan_lvl20 = 1;
 			arrow_lvl4 = 1;
 
@@ -1447,7 +1446,7 @@ public class gamehandle : MonoBehaviour
 
 
 
-		else if (gran_level_for_point == 21)
+		else if (level == 21)
 		{
 			PLAYareaMission[20].enabled = true;
 
@@ -1473,7 +1472,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 22)
+		else if (level == 22)
 		{
 			PLAYareaMission[21].enabled = true;
 
@@ -1499,7 +1498,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 23)
+		else if (level == 23)
 		{
 			PLAYareaMission[22].enabled = true;
 
@@ -1531,7 +1530,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (gran_level_for_point == 24)
+		else if (level == 24)
 		{
 			PLAYareaMission[23].enabled = true;
 
@@ -1566,7 +1565,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (gran_level_for_point == 25)
+		else if (level == 25)
 		{
 			PLAYareaMission[24].enabled = true;
 
@@ -1605,14 +1604,13 @@ public class gamehandle : MonoBehaviour
 		Time.timeScale = 1f;
 
 
-		int gran_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
 
-		if (gran_level_for_point < 25)
+		if (level < 25)
 		{
-			Debug.Log(gran_level_for_point);
+			Debug.Log(level);
 			Debug.Log("canvas" + levelcompoletedCANVAS);
-			int gran_level_for_pointS = PlayerPrefs.GetInt("GRAND_LEVEL");
-			PlayerPrefs.SetInt("GRAND_LEVEL", (gran_level_for_pointS + 1));
+			PlayerPrefs.SetInt("GRAND_LEVEL", level + 1);
 
 
 			Application.LoadLevel("main");
@@ -1633,20 +1631,18 @@ public class gamehandle : MonoBehaviour
 
 		// Find returns null when no active object is named "Ads", and the call after it would then
 		// throw.
-		{
-		GameObject go1 = GameObject.Find("Ads");
-		GoogleMobileAdsDemoScript ads = go1.GetComponent<GoogleMobileAdsDemoScript>();
+		GameObject adsObject = GameObject.Find("Ads");
+		GoogleMobileAdsDemoScript ads = adsObject.GetComponent<GoogleMobileAdsDemoScript>();
 		ads.HideBannerAds();
 		ads.HideBannerTop();
 		// The interstitial is requested on every replay as well as on level completion.
 		ads.ShowIntersialGoogle();
-		}
 
 
 
-		int grand_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
 
-		if (grand_level_for_point == 1)
+		if (level == 1)
 		{
 			time_dis_kill_count = 1;
 
@@ -1665,7 +1661,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 2)
+		else if (level == 2)
 		{
 
 
@@ -1685,7 +1681,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 3)
+		else if (level == 3)
 		{
 
 			timerIMG.enabled = true;
@@ -1708,7 +1704,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 4)
+		else if (level == 4)
 		{
 
 
@@ -1734,7 +1730,7 @@ public class gamehandle : MonoBehaviour
 			arrow_lvl4 = 1;
 		}
 
-		else if (grand_level_for_point == 5)
+		else if (level == 5)
 		{
 
 			CarICON_lvl5.enabled = true;
@@ -1762,7 +1758,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 6)
+		else if (level == 6)
 		{
 
 
@@ -1785,7 +1781,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 7)
+		else if (level == 7)
 		{
 
 
@@ -1806,7 +1802,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 8)
+		else if (level == 8)
 		{
 
 			policecar_lvl8.SetActive(true);
@@ -1827,7 +1823,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 9)
+		else if (level == 9)
 		{
 
 			lvl9_finishOBJ.SetActive(true);
@@ -1850,7 +1846,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 10)
+		else if (level == 10)
 		{
 
 			playerArrow_lvl6.SetActive(false);
@@ -1876,7 +1872,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 11)
+		else if (level == 11)
 		{
 
 			lvl11_finishOBJ.SetActive(true);
@@ -1898,7 +1894,7 @@ public class gamehandle : MonoBehaviour
 			arrow_lvl4 = 1;
 
 		}
-		else if (grand_level_for_point == 12)
+		else if (level == 12)
 		{
 
 			lvl11_finishOBJ.SetActive(false);
@@ -1919,7 +1915,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 13)
+		else if (level == 13)
 		{
 
 			lvl11_finishOBJ.SetActive(false);
@@ -1940,7 +1936,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 14)
+		else if (level == 14)
 		{
 
 			lvl11_finishOBJ.SetActive(false);
@@ -1960,7 +1956,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 15)
+		else if (level == 15)
 		{
 
 
@@ -1990,7 +1986,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 16)
+		else if (level == 16)
 		{
 
 			lvl16_destoycar.SetActive(true);
@@ -2012,7 +2008,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 17)
+		else if (level == 17)
 		{
 
 			lvl17_citizen.SetActive(true);
@@ -2038,7 +2034,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 18)
+		else if (level == 18)
 		{
 
 
@@ -2071,7 +2067,7 @@ public class gamehandle : MonoBehaviour
 			Timer.TimesUpCount = 0;
 		}
 
-		else if (grand_level_for_point == 19)
+		else if (level == 19)
 		{
 
 
@@ -2098,7 +2094,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 20)
+		else if (level == 20)
 		{
 			daimond_lvl20.SetActive(true);
 
@@ -2118,16 +2114,16 @@ public class gamehandle : MonoBehaviour
 			dis = 1;
 			Timer.TimesUpCount = 0;
 
-			GameObject go1 = GameObject.Find("ForSound");
-			BGSound ads = go1.GetComponent<BGSound>();
-			ads.policesirenPlay();
+			GameObject forSound = GameObject.Find("ForSound");
+			BGSound bgSound = forSound.GetComponent<BGSound>();
+			bgSound.policesirenPlay();
 			p_sairan_lvl20 = 1;
 			arrow_lvl4 = 1;
 		}
 
 
 
-		else if (grand_level_for_point == 21)
+		else if (level == 21)
 		{
 
 			lvl18_tank.SetActive(false);
@@ -2146,8 +2142,6 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
 			MainPlayerOBJ.transform.position = new Vector3(15.9f, -34.681f, 1.8f);
 
-			// This lookup has no effect on the scene; the result is not used.
-			GameObject go1 = GameObject.Find("MapCamera");
 
 			dis = 1;
 			Timer.TimesUpCount = 0;
@@ -2155,7 +2149,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 22)
+		else if (level == 22)
 		{
 
 			lvl22_finishOBJ.SetActive(true);
@@ -2172,7 +2166,6 @@ public class gamehandle : MonoBehaviour
 			MainPlayerOBJ.transform.rotation = Quaternion.Euler(0f, 0f, 0f);
 			MainPlayerOBJ.transform.position = new Vector3(-43.7f, -34.681f, 212.4f);
 
-			GameObject go1 = GameObject.Find("MapCamera");
 
 			dis = 1;
 			Timer.timer = Timer.timerStart;
@@ -2181,7 +2174,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 23)
+		else if (level == 23)
 		{
 
 			lvl22_finishOBJ.SetActive(false);
@@ -2202,7 +2195,6 @@ public class gamehandle : MonoBehaviour
 
 			MainPlayerOBJ.transform.rotation = Quaternion.Euler(0f, 230f, 0f);
 			MainPlayerOBJ.transform.position = new Vector3(-49.5f, -34.681f, 180.67f);
-			GameObject go1 = GameObject.Find("MapCamera");
 			sam_bike_lvl22.SetActive(true);
 
 			dis = 1;
@@ -2210,7 +2202,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 24)
+		else if (level == 24)
 		{
 
 			mafia_lvl24[0].SetActive(true);
@@ -2244,7 +2236,7 @@ public class gamehandle : MonoBehaviour
 		}
 
 
-		else if (grand_level_for_point == 25)
+		else if (level == 25)
 		{
 
 			lvl22_finishOBJ.SetActive(false);
@@ -2283,13 +2275,13 @@ public class gamehandle : MonoBehaviour
 	public void levelUpValueSet()
 	{
 		// Only compares and logs; unlockLevel is never written here.
-		int gran_level_fo_point1 = PlayerPrefs.GetInt("GRAND_LEVEL");
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
 
-		int Unlocklev_pont = PlayerPrefs.GetInt("unlockLevel");
-		if (gran_level_fo_point1 + 1 > Unlocklev_pont)
+		int unlockedLevel = PlayerPrefs.GetInt("unlockLevel");
+		if (level + 1 > unlockedLevel)
 		{
 
-			Debug.Log(gran_level_fo_point1);
+			Debug.Log(level);
 
 		}
 
@@ -2306,13 +2298,13 @@ public class gamehandle : MonoBehaviour
 	{
 
 		excellantIMG.enabled = true;
-		int gran_level_fo_point1 = PlayerPrefs.GetInt("GRAND_LEVEL");
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
 
-		int Unlocklev_pont = PlayerPrefs.GetInt("unlockLevel");
-		if (gran_level_fo_point1 + 1 > Unlocklev_pont)
+		int unlockedLevel = PlayerPrefs.GetInt("unlockLevel");
+		if (level + 1 > unlockedLevel)
 		{
 
-			PlayerPrefs.SetInt("unlockLevel", (Unlocklev_pont + 1));
+			PlayerPrefs.SetInt("unlockLevel", unlockedLevel + 1);
 		}
 
 
@@ -2339,8 +2331,8 @@ public class gamehandle : MonoBehaviour
 		yield return new WaitForSeconds(2);
 
 		levelcompoletedCANVAS.enabled = true;
-		GameObject go1 = GameObject.Find("Ads");
-		GoogleMobileAdsDemoScript ads = go1.GetComponent<GoogleMobileAdsDemoScript>();
+		GameObject adsObject = GameObject.Find("Ads");
+		GoogleMobileAdsDemoScript ads = adsObject.GetComponent<GoogleMobileAdsDemoScript>();
 		Debug.Log("continue");
 		ads.ShowIntersialGoogle();
 		// Time is frozen last, after the canvas and ad calls; NextLevelClick and ReplayBT must
@@ -2353,18 +2345,18 @@ public class gamehandle : MonoBehaviour
 	//IN START CONTROL ALL LEVEL
 	void SetLevel()
 	{
-		int grand_level_for_point = PlayerPrefs.GetInt("GRAND_LEVEL");
+		int level = PlayerPrefs.GetInt("GRAND_LEVEL");
 
 
-		GameObject go1 = GameObject.Find("ForSound");
-		BGSound ads = go1.GetComponent<BGSound>();
+		GameObject forSound = GameObject.Find("ForSound");
+		BGSound bgSound = forSound.GetComponent<BGSound>();
 		// The menu music is stopped before the play-area track starts, so the two never overlap.
-		ads.StartBKStop();
-		ads.PlayareaPlay1();
+		bgSound.StartBKStop();
+		bgSound.PlayareaPlay1();
 		playeranimation.GetComponent<Animation>().Play("sam_idle");
 
 
-		if (grand_level_for_point == 1)
+		if (level == 1)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -2470,7 +2462,7 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(false);
 		}
 
-		else if (grand_level_for_point == 2)
+		else if (level == 2)
 		{
 			RenderSettings.skybox = mymaterial[0];
 
@@ -2554,7 +2546,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 3)
+		else if (level == 3)
 		{
 			RenderSettings.skybox = mymaterial[0];
 
@@ -2644,7 +2636,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 4)
+		else if (level == 4)
 		{
 			RenderSettings.skybox = mymaterial[1];
 
@@ -2735,7 +2727,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 5)
+		else if (level == 5)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -2824,7 +2816,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 6)
+		else if (level == 6)
 		{
 			RenderSettings.skybox = mymaterial[1];
 			GameObject missionSTAR = Instantiate(Resources.Load("STAR_mission"), new Vector3(-191.3f, -34.68f, 124.4f), Quaternion.Euler(90f, 0f, 0f)) as GameObject;
@@ -2913,7 +2905,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 7)
+		else if (level == 7)
 		{
 
 			RenderSettings.skybox = mymaterial[1];
@@ -2998,7 +2990,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 8)
+		else if (level == 8)
 		{
 
 			RenderSettings.skybox = mymaterial[1];
@@ -3083,7 +3075,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 9)
+		else if (level == 9)
 		{
 
 			RenderSettings.skybox = mymaterial[1];
@@ -3167,7 +3159,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 10)
+		else if (level == 10)
 		{
 			RenderSettings.skybox = mymaterial[2];
 
@@ -3251,7 +3243,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 11)
+		else if (level == 11)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -3337,7 +3329,7 @@ public class gamehandle : MonoBehaviour
 
 
 		}
-		else if (grand_level_for_point == 12)
+		else if (level == 12)
 		{
 			RenderSettings.skybox = mymaterial[0];
 
@@ -3423,7 +3415,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 13)
+		else if (level == 13)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -3510,7 +3502,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 14)
+		else if (level == 14)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -3597,7 +3589,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 15)
+		else if (level == 15)
 		{
 			RenderSettings.skybox = mymaterial[1];
 
@@ -3683,7 +3675,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 16)
+		else if (level == 16)
 		{
 			RenderSettings.skybox = mymaterial[2];
 
@@ -3768,7 +3760,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 17)
+		else if (level == 17)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -3857,7 +3849,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 18)
+		else if (level == 18)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -3943,7 +3935,7 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(false);
 		}
 
-		else if (grand_level_for_point == 19)
+		else if (level == 19)
 		{
 
 			RenderSettings.skybox = mymaterial[0];
@@ -4030,7 +4022,7 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(false);
 		}
 
-		else if (grand_level_for_point == 20)
+		else if (level == 20)
 		{
 
 			RenderSettings.skybox = mymaterial[2];
@@ -4117,7 +4109,7 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(false);
 		}
 
-		else if (grand_level_for_point == 21)
+		else if (level == 21)
 		{
 			RenderSettings.skybox = mymaterial[2];
 
@@ -4205,7 +4197,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 22)
+		else if (level == 22)
 		{
 			RenderSettings.skybox = mymaterial[2];
 
@@ -4297,7 +4289,7 @@ public class gamehandle : MonoBehaviour
 			policeMan_lvl8.SetActive(false);
 		}
 
-		else if (grand_level_for_point == 23)
+		else if (level == 23)
 		{
 			RenderSettings.skybox = mymaterial[0];
 
@@ -4388,7 +4380,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 24)
+		else if (level == 24)
 		{
 
 
@@ -4481,7 +4473,7 @@ public class gamehandle : MonoBehaviour
 
 		}
 
-		else if (grand_level_for_point == 25)
+		else if (level == 25)
 		{
 			RenderSettings.skybox = mymaterial[0];
 
