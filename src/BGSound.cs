@@ -68,19 +68,19 @@ public class BGSound : MonoBehaviour {
 		{
 			// MAXSPEED/5 is integer division (54 at 270). At speed 27: low pitch 0.5, high pitch
 			// 0.1, high accel and decel volumes 0.5 each.
-			LowAcc.pitch     = (float)(CurentSpeed /MAXSPEED)*5;
-			LowDicc.pitch    = (float)(CurentSpeed /MAXSPEED)*5;   
-			HighAcc.pitch    = (float)(CurentSpeed /MAXSPEED);
-			HighDicc.pitch   = (float)(CurentSpeed /MAXSPEED); 
-			HighAcc.volume   = (float)CurentSpeed /(MAXSPEED/5);
-			HighDicc.volume  = (float)1 - ((float)CurentSpeed/(float)(MAXSPEED/5));
+			LowAcc.pitch     = (CurentSpeed /MAXSPEED)*5;
+			LowDicc.pitch    = (CurentSpeed /MAXSPEED)*5;   
+			HighAcc.pitch    = CurentSpeed /MAXSPEED;
+			HighDicc.pitch   = CurentSpeed /MAXSPEED; 
+			HighAcc.volume   = CurentSpeed /(MAXSPEED/5);
+			HighDicc.volume  = 1 - (CurentSpeed/(MAXSPEED/5));
 			if(IsACCELARATING)
 			{ 
 				// Above MAXSPEED/5 the low layers keep their last volumes.
 				if(CurentSpeed <= MAXSPEED/5)
 				{
-					LowAcc.volume   = (float)CurentSpeed /(MAXSPEED/5);
-					LowDicc.volume  = (float)1 - ((float)CurentSpeed/(float)(MAXSPEED/5));
+					LowAcc.volume   = CurentSpeed /(MAXSPEED/5);
+					LowDicc.volume  = 1 - (CurentSpeed/(MAXSPEED/5));
 				}
 			}
 			else
@@ -406,16 +406,16 @@ public class BGSound : MonoBehaviour {
 		PlayAreaSound[0].Stop();
 		PlayAreaSound[1].Stop();
 		PlayAreaSound[2].Stop();
-		int lvl =PlayerPrefs.GetInt("GRAND_LEVEL"); 
+		int level =PlayerPrefs.GetInt("GRAND_LEVEL"); 
 		if(PlayerPrefs.GetInt("gang_Music")==1)
 		{
 			// GRAND_LEVEL picks the track: these levels use track 1, the next list track 0, all
 			// others track 2.
-			if(lvl == 1 || lvl == 3 || lvl == 5 || lvl == 9 || lvl == 11 || lvl == 13 || lvl == 19 || lvl == 24 || lvl == 21 )
+			if(level == 1 || level == 3 || level == 5 || level == 9 || level == 11 || level == 13 || level == 19 || level == 24 || level == 21 )
 			{
 				PlayAreaSound[1].Play() ;
 			}
-			else if(lvl == 6 || lvl == 15 || lvl == 18 || lvl == 20 || lvl == 23)
+			else if(level == 6 || level == 15 || level == 18 || level == 20 || level == 23)
 			{
 				PlayAreaSound[0].Play() ;
 			}
