@@ -10,16 +10,16 @@ public class BTScale : MonoBehaviour {
 	void Update () {
 		// The smaller of the two ratios against 1032x600 keeps the aspect: parent 2064x900 gives
 		// 1.5, so 100x50 becomes 150x75.
-		float wordPercentage = (parentsize.rect.width / 1032);
-		float hightPercentage = (parentsize.rect.height / 600);
+		float widthPercentage = parentsize.rect.width / 1032;
+		float heightPercentage = parentsize.rect.height / 600;
 		float percentage = 0;
-		if(wordPercentage < hightPercentage)
+		if(widthPercentage < heightPercentage)
 		{
-			percentage = wordPercentage;
+			percentage = widthPercentage;
 		}
 		else
 		{
-			percentage = hightPercentage;
+			percentage = heightPercentage;
 		}
 		
 		this.gameObject.GetComponent<RectTransform>().sizeDelta = new Vector2 (realwidth * percentage , realheight * percentage);

@@ -52,8 +52,8 @@ public class CharacterWalking : MonoBehaviour {
 	{
 		// curentObj must already be within path before this runs; the wrap below only catches the
 		// step past the end.
-		float distantion = Vector3.Distance (transform.position, path [curentObj].position);
-		if(distantion < distance)
+		float distanceToPoint = Vector3.Distance (transform.position, path [curentObj].position);
+		if(distanceToPoint < distance)
 		{
 			curentObj ++;
 		}
@@ -76,8 +76,6 @@ public class CharacterWalking : MonoBehaviour {
 
 		if (death) {
 			
-
-			GameObject PoliceCar = GameObject.Find ("MainCamera");
 
 			if(distance > 10)
 			{

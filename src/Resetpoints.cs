@@ -28,13 +28,13 @@ public class Resetpoints : MonoBehaviour {
 		for (int i = 0; i < path.Count; i++)
 		{
 			
-			Vector3 positsionThis = path[i].position;
+			Vector3 positionThis = path[i].position;
 
 			if(i>0)
 			{
 				Vector3 positionPrev = path[i - 1].position; 
-				Gizmos.DrawLine(positionPrev , positsionThis);
-				Gizmos.DrawWireSphere (positsionThis, .1f);
+				Gizmos.DrawLine(positionPrev , positionThis);
+				Gizmos.DrawWireSphere (positionThis, .1f);
 			}
 
 		}

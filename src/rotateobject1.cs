@@ -7,8 +7,8 @@ public class rotateobject1 : MonoBehaviour
 	private float y;
 	public Camera maincamera;//Main Camera accesss
 	public static bool IsHeroRotate = true;
-	private Rect myRect;//rect 1 define and put on left side
-	private Rect myRect1;//Rect 2 Define for put on Right
+	private Rect leftRect;//rect 1 define and put on left side
+	private Rect rightRect;//Rect 2 Define for put on Right
 	private Event e;//Event Define For Rect
 	private Event e1;//Event Define For Rect
 	private float speed = 15;
@@ -43,15 +43,15 @@ public class rotateobject1 : MonoBehaviour
 			//Screen.width set the first matixes position and Screen.height set second matixes position
 			float widthRect = Screen.width / 3.7f;
 			// Example at 1920x1080: left zone about 519x491, right zone about 505x327.
-			float hieghtRect = Screen.height / 2.2f;
+			float heightRect = Screen.height / 2.2f;
 			// Rect uses a top-left origin, so y = height - zone height places the zone at the
 			// bottom.
-			myRect = new Rect (0, Screen.height - hieghtRect, widthRect, hieghtRect);
+			leftRect = new Rect (0, Screen.height - heightRect, widthRect, heightRect);
 
 			//Rect 2 defination creatating at right side bottom
 			float right_width = Screen.width / 3.8f;
 			float right_height = Screen.height / 3.3f;
-			myRect1 = new Rect (Screen.width - right_width, Screen.height - right_height, right_width, right_height);
+			rightRect = new Rect (Screen.width - right_width, Screen.height - right_height, right_width, right_height);
 
 		}
 	

@@ -294,15 +294,15 @@ public class JobTests : SceneTest
 	public void TouchZonesAreRebuiltEachFrameWhileTheHeroTurns()
 	{
 		Open("main");
-		Assert.Equal(new Rect(0f, 1080f - 1080f / 2.2f, 1920f / 3.7f, 1080f / 2.2f), Zone("myRect"));
+		Assert.Equal(new Rect(0f, 1080f - 1080f / 2.2f, 1920f / 3.7f, 1080f / 2.2f), Zone("leftRect"));
 		Screen.width = 1000;
 		Wait(0.02f);
-		Assert.Equal(1000f - 1000f / 3.8f, Zone("myRect1").x, 3);
+		Assert.Equal(1000f - 1000f / 3.8f, Zone("rightRect").x, 3);
 
 		rotateobject1.IsHeroRotate = false;
 		Screen.width = 1920;
 		Wait(0.02f);
-		Assert.Equal(1000f - 1000f / 3.8f, Zone("myRect1").x, 3);
+		Assert.Equal(1000f - 1000f / 3.8f, Zone("rightRect").x, 3);
 	}
 
 	static Rect Zone(string field)
