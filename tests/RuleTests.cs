@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The rules and branches the jobs rest on.</summary>
+/// <summary>The rules and branches those parts of the game rest on.</summary>
 public class RuleTests : SceneTest
 {
 	[Theory]

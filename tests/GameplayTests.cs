@@ -5,8 +5,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>One short test a job of DESIGN.md, in its order.</summary>
-public class JobTests : SceneTest
+/// <summary>What each part of the game does, driven from its scenes as the start drives it.</summary>
+public class GameplayTests : SceneTest
 {
 	[Fact]
 	public void LoadingScreenFillsToFullThenOpensMain()
