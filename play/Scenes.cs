@@ -67,7 +67,6 @@ public static class Scenes
 		Shared();
 		GameObject player = new GameObject("mainPlayer");
 		Animation moves = player.AddComponent<Animation>();
-		player.AddComponent<joystickwalk>();
 		foreach (string limb in Limbs)
 		{
 			Path(player.transform, limb).gameObject.AddComponent<Collider>();
